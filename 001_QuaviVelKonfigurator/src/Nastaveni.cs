@@ -50,7 +50,7 @@ namespace QuaviVel.Konfigurator {
         private string odeslaniPripony = Properties.Settings.Default.OdeslaniPripony;
         private bool odeslaniPouzitArchovat = Properties.Settings.Default.OdeslaniPouzitArchovat;
         private string odeslaniSlozkaArchivace = Properties.Settings.Default.OdeslaniSlozkaArchivace;
-        private bool odeslaniIndexovat = Properties.Settings.Default.PrijemIndexovat;
+        private bool odeslaniIndexovat = Properties.Settings.Default.OdeslaniIndexovat;
         private string prijemSlozkaPrijem = Properties.Settings.Default.PrijemSlozkaPrijem;
         private bool prijemNevytvaretPodslozku = Properties.Settings.Default.PrijemNevytvaretPodslozku;
         private bool prijemUkladatSouboryDlePripony = Properties.Settings.Default.PrijemUkladatSouboryDlePripony;

@@ -4,10 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using QuaviVel.DataAccessLayer;
 using QuaviVel.Konfigurator;
 using QuaviVel.Klient.Properties;
-using QuaviVel.Konfigurator.Nastaveni;
+using static QuaviVel.Konfigurator.Nastaveni;
 using System.IO;
 using System.Diagnostics;
 namespace QuaviVel.Klient

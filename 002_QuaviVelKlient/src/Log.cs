@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
-using QuaviVel.Konfigurator.Nastaveni;
+using static QuaviVel.Konfigurator.Nastaveni;
 
 namespace QuaviVel.Klient
 {

@@ -9,7 +9,7 @@ namespace QuaviVel.Klient
     using System.Net;
     using System.Reflection;
     using System.Windows.Forms;
-    using Konfigurator.Nastaveni;
+    using static Konfigurator.Nastaveni;
     using Server;
     using Utils;
     using Properties;
@@ -226,7 +226,7 @@ namespace QuaviVel.Klient
         private void PosliJedenSoubor(String slozkaArchivu, String plnaCestaSouboru, bool indexovatSoubory)
         {
             Server.Soubor posilanySoubor = new Server.Soubor();
-            String Targetuser = plnaCestaSouboru.Split('\\')[plnaCestaSouboru.Split('\\').Length - 2]; //Název či jméno adresáře.
+            String Targetuser = Path.GetFileName(Path.GetDirectoryName(plnaCestaSouboru)); //Název či jméno adresáře.
 
             posilanySoubor.Data = File.ReadAllBytes(plnaCestaSouboru); //Načtení dat souboru
 
@@ -315,10 +315,10 @@ namespace QuaviVel.Klient
                                   vytvaretSlozkuKoncovky ? Path.GetExtension(soubor.Jmeno).Remove(0, 1).ToUpper() + "\\" : "", //Podsložka s koncovkou souboru
                                   prenos.Soubor.Jmeno); //Název souboru
 
-            String korenUlozeni = Path.GetFullPath(adresarKam + "\\");
-            if (!korenUlozeni.EndsWith("\\"))
+            String korenUlozeni = Path.GetFullPath(adresarKam + Path.DirectorySeparatorChar);
+            if (!korenUlozeni.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                korenUlozeni += "\\";
+                korenUlozeni += Path.DirectorySeparatorChar;
             }
             if (!Path.GetFullPath(cestaUkdady).StartsWith(korenUlozeni, StringComparison.OrdinalIgnoreCase))
             {
@@ -504,7 +504,7 @@ namespace QuaviVel.Klient
                 for (int prenos = 0; prenos < PuvodniPrenos.Length; prenos++)
                 {
                     if (PuvodniPrenos[prenos] != null &&
-                        Path.GetExtension(PuvodniPrenos[prenos].Soubor.Jmeno) == formatUser[format].ToUpper())
+                        String.Equals(Path.GetExtension(PuvodniPrenos[prenos].Soubor.Jmeno), formatUser[format], StringComparison.OrdinalIgnoreCase))
                     {
                         UpraveneNacteni.Add(PuvodniPrenos[prenos]);
                         PuvodniPrenos[prenos] = null;
