@@ -55,7 +55,16 @@ namespace QuaviVel.Stub.Server
         public string IdPrijemce;
         public string Jmeno;
         public byte[] Data;
+        public uint Crc;
         public bool Stazeny;
+
+        /// <summary>
+        /// As the clients receive it: the list leaves out the data, the download holds it.
+        /// </summary>
+        public Soubor NaSoubor(bool sDaty)
+        {
+            return new Soubor { Id = Id, Jmeno = Jmeno, Velikost = Data.Length, Crc = Crc, Data = sDaty ? Data : null };
+        }
     }
 
     /// <summary>
@@ -135,11 +144,7 @@ namespace QuaviVel.Stub.Server
             string prijemce = Overit();
             lock (uloziste.Zamek)
                 return uloziste.Soubory.Where(s => s.IdPrijemce == prijemce && !s.Stazeny)
-                    .Select(s => new Prenos
-                    {
-                        Soubor = new Soubor { Id = s.Id, Jmeno = s.Jmeno, Velikost = s.Data.Length, Crc = Crc32.HashToUInt32(s.Data) },
-                        IdOdesilatel = s.IdOdesilatel,
-                    })
+                    .Select(s => new Prenos { Soubor = s.NaSoubor(false), IdOdesilatel = s.IdOdesilatel })
                     .ToArray();
         }
 
@@ -159,14 +164,14 @@ namespace QuaviVel.Stub.Server
                     IdPrijemce = idPrijemce,
                     Jmeno = soubor.Jmeno,
                     Data = soubor.Data,
+                    Crc = soubor.Crc,
                 });
         }
 
         [OperationContract(Action = Ns + "StahniSoubor")]
         public Soubor StahniSoubor(int idSouboru)
         {
-            UlozenySoubor s = NajdiSouborPrijemce(idSouboru);
-            return new Soubor { Id = s.Id, Jmeno = s.Jmeno, Velikost = s.Data.Length, Crc = Crc32.HashToUInt32(s.Data), Data = s.Data };
+            return NajdiSouborPrijemce(idSouboru).NaSoubor(true);
         }
 
         [OperationContract(Action = Ns + "OznacSouborStazeny")]
