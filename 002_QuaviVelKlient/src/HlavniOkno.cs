@@ -177,12 +177,23 @@ namespace QuaviVel.Klient
             if (File.Exists(Log.CestaKLoguProvozu))
             {
                 //pokud log existuje, je zobrazen v textovém editoru
-                Process.Start(Log.CestaKLoguProvozu);
+                otevriLog(Log.CestaKLoguProvozu);
             }
             else
             {
                 MessageBox.Show(Resources.msgboxLogProvozuNenalezen, Resources.msgboxChybaCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+        /// <summary>
+        /// Otevře log v přidruženém programu; Mono na Linuxu dokument sám neotevře, proto přes xdg-open
+        /// </summary>
+        /// <param name="cesta">cesta k logu</param>
+        private static void otevriLog(String cesta)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + cesta.Replace('\\', '/') + "\"");
+            else
+                Process.Start(cesta);
         }
         /// <summary>
         /// Metoda sloužící pro kontrolu existence logů a únosti jejich otevření
@@ -226,7 +237,7 @@ namespace QuaviVel.Klient
             if (File.Exists(Log.CestaKLoguPripojeni))
             {
                 //pokud log existuje, je zobrazen v textovém editoru
-                Process.Start(Log.CestaKLoguPripojeni);
+                otevriLog(Log.CestaKLoguPripojeni);
             }
             else
             {
@@ -697,7 +708,7 @@ namespace QuaviVel.Klient
         {
             if (File.Exists(Log.CestaKLoguChyb))
             {
-                Process.Start(Log.CestaKLoguChyb);
+                otevriLog(Log.CestaKLoguChyb);
             }
             else
             {
@@ -709,7 +720,7 @@ namespace QuaviVel.Klient
         {
             if (File.Exists(Log.CestaKLoguPripojeni))
             {
-                Process.Start(Log.CestaKLoguPripojeni);
+                otevriLog(Log.CestaKLoguPripojeni);
             }
             else
             {
@@ -722,7 +733,7 @@ namespace QuaviVel.Klient
             if (File.Exists(Log.CestaKLoguProvozu))
             {
                 //pokud log existuje, je zobrazen v textovém editoru
-                Process.Start(Log.CestaKLoguProvozu);
+                otevriLog(Log.CestaKLoguProvozu);
             }
             else
             {
@@ -734,7 +745,7 @@ namespace QuaviVel.Klient
         {
             if (File.Exists(Log.CestaKLoguChyb))
             {
-                Process.Start(Log.CestaKLoguChyb);
+                otevriLog(Log.CestaKLoguChyb);
             }
             else
             {

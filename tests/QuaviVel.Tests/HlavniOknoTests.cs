@@ -86,6 +86,26 @@ namespace QuaviVel.Tests
                     Assert.True(Pole<Button>(okno, "btnLogProvozu").Enabled);
                     Assert.True(Pole<Button>(okno, "btnLogPripojeni").Enabled);
                     Assert.False(Pole<Button>(okno, "btnErrorLog").Enabled);
+
+                    // A log button and the tray menu's log item hand the log to xdg-open, here a
+                    // script that records its argument.
+                    string otevreno = slozka + "/otevreno.txt", puvodniPath = Environment.GetEnvironmentVariable("PATH");
+                    Zapis(slozka + "/bin/xdg-open", "#!/bin/sh\necho \"$1\" >> " + otevreno + "\n");
+                    System.Diagnostics.Process.Start("chmod", "+x " + slozka + "/bin/xdg-open").WaitForExit();
+                    Environment.SetEnvironmentVariable("PATH", slozka + "/bin:" + puvodniPath);
+                    try
+                    {
+                        Klik(okno, "btnLogProvozu");
+                        Pole<ToolStripMenuItem>(okno, "tsmiPripojeni").PerformClick();
+                        Prostredi.Cekej(() => File.Exists(otevreno) && File.ReadAllLines(otevreno).Length == 2, "xdg-open was not run");
+                    }
+                    finally
+                    {
+                        Environment.SetEnvironmentVariable("PATH", puvodniPath);
+                    }
+                    string datum = DateTime.Now.ToString("yyyyMMdd");
+                    Assert.Equal(new[] { slozka + "/log/" + datum + ".log", slozka + "/log/" + datum + "_Control.log" },
+                        File.ReadAllLines(otevreno).OrderBy(radek => radek.Length));
                     okno.Close();
                 }
             });
