@@ -152,6 +152,7 @@ namespace QuaviVel.Klient
             {
                 MessageBox.Show(string.Format(Resources.msgboxAplikaceJeJizSpustenaJakoSluzba,Environment.NewLine), Resources.msgboxAplikaceJeJizSpustenaJakoSluzbaCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Close();
+                return;
             }
 
 
@@ -283,6 +284,10 @@ namespace QuaviVel.Klient
         /// <param name="e"></param>
         private void tmrAutomatickyKontrolovat_Tick(object sender, EventArgs e)
         {
+            // A transfer started from the window is still running on its worker; the next tick tries again.
+            if (bgwOdeslani.IsBusy || bgwPrijem.IsBusy)
+                return;
+            bool chyba = false;
             //Tím jsou nastavieny povolíny jednotlivé ovládací prvky tak, aby nedocházelo k vyvolání 2 asychnroních zpracování. které by mohly vést k nestabilitě a selhání aplikace
             btnPrerusit.Enabled = true;
             // The result of the connection check is not used here; sending and receiving are
@@ -300,6 +305,7 @@ namespace QuaviVel.Klient
             }
             catch (Exception ex)
             {
+                chyba = true;
                 ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Criticka);
             }
             try
@@ -308,13 +314,16 @@ namespace QuaviVel.Klient
             }
             catch(Exception ex)
             {
+                chyba = true;
+                Log.UlozChybu(ex);
                 ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Criticka);
             }
             btnOdeslat.Enabled = true;
             btnStahnout.Enabled = true;
-            // Shown after both transfers, so it replaces any critical bubble shown by the catch
-            // blocks above.
-            ShowBubble(proxy.StatistikaPrenosu,TypBubliny.Oboje);
+            // Shown after both transfers only when neither failed, so it does not hide a critical
+            // bubble shown by the catch blocks above.
+            if (!chyba)
+                ShowBubble(proxy.StatistikaPrenosu,TypBubliny.Oboje);
             skryjPripojeni();
             btnPrerusit.Enabled = false;
             lblPocetOdeslanych.Text = proxy.CelkovaStatistikaPrenosu.PoslanoPocetOperaci.ToString();
@@ -339,6 +348,7 @@ namespace QuaviVel.Klient
                 pbGlobeNepripojeno.Visible = false;
                 pbGlobePripojeno.Visible = true;
                 pbGlobePripojeno.Enabled = true;
+                pbPocitac.Visible = true;
                 progressBar1.Visible = true;
                 this.Refresh();
                 // The connection log gets true for a successful check, null for a failed one and
@@ -351,8 +361,7 @@ namespace QuaviVel.Klient
                 //v případě nezdaření je vyvolána chybová hláška, která tuto chybu oznámí
                 pbGlobeNepripojeno.Visible = true;
                 pbGlobePripojeno.Visible = false;
-                // The computer picture is hidden here and is not made visible again by the success
-                // branch.
+                // The computer picture is hidden here until the next successful check.
                 pbPocitac.Visible = false;            
                 progressBar1.Visible = false;
                 this.Refresh();
@@ -450,6 +459,8 @@ namespace QuaviVel.Klient
         /// <param name="e"></param>
         private void tsmiPrijmout_Click(object sender, EventArgs e)
         {
+            if (bgwOdeslani.IsBusy || bgwPrijem.IsBusy)
+                return;
             //Nejdříve se ověřuje aktuální stav připojení a následně je deaktivováno tlačítko pro synchronizaci
             zobrazitPripojeni();
             // Disables only the receive button; the send button stays enabled while this runs on
@@ -459,13 +470,13 @@ namespace QuaviVel.Klient
             {
                 //dochází k vyvoláni procedury sloužící pro stažení souborů na základě nastavení
                 proxy.StahniVsechnySoubory(NastaveniAplikace.PrijemSlozkaPrijem, NastaveniAplikace.PouzitePriorityStazeni, !NastaveniAplikace.PrijemNevytvaretPodslozku, NastaveniAplikace.PrijemUkladatSouboryDlePripony,NastaveniAplikace.PrijemIndexovat);
+                ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Prijeti);
             }
             catch (Exception)
             {
                 ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Criticka);
             }
 
-            ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Prijeti);
             //povolení tlačítka pro synchronizaci
             skryjPripojeni();
             btnStahnout.Enabled = true;
@@ -482,6 +493,8 @@ namespace QuaviVel.Klient
         /// <param name="e"></param>
         private void tsmiOdeslat_Click(object sender, EventArgs e)
         {
+            if (bgwOdeslani.IsBusy || bgwPrijem.IsBusy)
+                return;
             //Nejdříve se ověřuje aktuální stav připojení a následně je deaktivováno tlačítko pro synchronizaci
             zobrazitPripojeni();
             // Disables only the send button; the receive button stays enabled while this runs on
@@ -571,7 +584,7 @@ namespace QuaviVel.Klient
         {
             //chybaPriPrijmu je služeben pro to,že pokud je potřeba usadnit nateklo chyby ošetřena
             chybaPriPrijmu = null;
-            progressBar1.Value = 0;
+            Invoke((MethodInvoker)delegate { progressBar1.Value = 0; });
             while(true)
             {
                 try
@@ -625,9 +638,8 @@ namespace QuaviVel.Klient
             }
             else
             {
-                ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Odeslani);
+                ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Prijeti);
             }
-            ShowBubble(proxy.StatistikaPrenosu, TypBubliny.Prijeti);
             lblNazevPrijatehoSouboru.Text = "";
             lblCasPrijeti.Text = DateTime.Now.ToString("HH:mm dd.MM.yyyy");
             // Fills the bar at the end, also when the run was cancelled or failed part way.
@@ -644,7 +656,7 @@ namespace QuaviVel.Klient
         {
             //chybaPriOdeslani je služeben pro to,že pokud je potřeba usadnit nateklo chyby ošetřena
             chybaPriOdeslani = null;
-            progressBar1.Value = 0;
+            Invoke((MethodInvoker)delegate { progressBar1.Value = 0; });
             while (true)
             {
 

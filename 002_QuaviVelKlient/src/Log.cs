@@ -68,18 +68,19 @@ namespace QuaviVel.Klient
 
              if (NastaveniAplikace.LogVytvaretDebugLog)
              {
-                    TextWriter tw = new StreamWriter(CestaKLoguChyb, true);
+                    TextWriter tw = null;
 
                  try
                  {
+                     tw = new StreamWriter(CestaKLoguChyb, true);
                      tw.WriteLine(DateTime.Now.ToString() + " - " + message.ToString().Replace("System.Web.Services.Protocols.SoapException:", ""));
                  }
                  catch (Exception ex)
                  {
                      ZalogujNelzeZapsatError(ex);
                  }
-                 tw.Close();
-                 tw.Dispose(); 
+                 tw?.Close();
+                 tw?.Dispose(); 
              }
              
 
@@ -96,7 +97,7 @@ namespace QuaviVel.Klient
             if (NastaveniAplikace.LogVytvaretLogPripojeni)
             {
                 string zprava = String.Empty;
-                TextWriter pripojeni = new StreamWriter(CestaKLoguPripojeni, true);
+                TextWriter pripojeni = null;
 
                 if (pripojeno == false)
                 {
@@ -113,6 +114,7 @@ namespace QuaviVel.Klient
 
                 try
                 {
+                    pripojeni = new StreamWriter(CestaKLoguPripojeni, true);
                     pripojeni.WriteLine(DateTime.Now.ToString() + " - " + zprava);
                 }
                 catch (Exception ex)
@@ -120,8 +122,8 @@ namespace QuaviVel.Klient
                     UlozChybu(ex);
                 }
 
-                pripojeni.Close();
-                pripojeni.Dispose();
+                pripojeni?.Close();
+                pripojeni?.Dispose();
             }
         }
 
@@ -132,18 +134,19 @@ namespace QuaviVel.Klient
         {
             if (NastaveniAplikace.LogVytvaretLogProvozu)
             {
-                TextWriter provoz = new StreamWriter(CestaKLoguProvozu, true);
+                TextWriter provoz = null;
 
                 try
                 {
+                    provoz = new StreamWriter(CestaKLoguProvozu, true);
                     provoz.WriteLine(DateTime.Now.ToString() + " - " + message);
                 }
                 catch (Exception ex)
                 {
                     UlozChybu(ex);
                 }
-                provoz.Close();
-                provoz.Dispose();
+                provoz?.Close();
+                provoz?.Dispose();
             }
         }
         #endregion
@@ -176,7 +179,7 @@ namespace QuaviVel.Klient
                 //Pokud je povoleno mazaní logů tak se provede
                 if (NastaveniAplikace.LogMazatStareSoubory && NastaveniAplikace.LogMazatPoDnech > 0)
                 {
-                    string[] soubory = Directory.GetFileSystemEntries(NastaveniAplikace.LogSlozkaLogu);
+                    string[] soubory = Directory.GetFiles(NastaveniAplikace.LogSlozkaLogu);
                     TimeSpan rozdilDnu = new TimeSpan();
                     int pocetDnu = Convert.ToInt32(NastaveniAplikace.LogMazatPoDnech);
 

@@ -312,7 +312,7 @@ namespace QuaviVel.Klient
             String cestaUkdady = String.Format("{0}\\{1}{2}{3}",
                                   adresarKam, //Umístění složek se soubory
                                   vytvaretPodslozku ? prenos.IdOdesilatel + "\\" : "", //Podsložka s Id odesilatele
-                                  vytvaretSlozkuKoncovky ? Path.GetExtension(soubor.Jmeno).Remove(0, 1).ToUpper() + "\\" : "", //Podsložka s koncovkou souboru
+                                  vytvaretSlozkuKoncovky && Path.HasExtension(soubor.Jmeno) ? Path.GetExtension(soubor.Jmeno).Remove(0, 1).ToUpper() + "\\" : "", //Podsložka s koncovkou souboru
                                   prenos.Soubor.Jmeno); //Název souboru
 
             String korenUlozeni = Path.GetFullPath(adresarKam + Path.DirectorySeparatorChar);
@@ -384,7 +384,7 @@ namespace QuaviVel.Klient
                 if (keStazeniPoJednom != null)
                 {
                     statistikaPrenosu.StahovanoCelkem = keStazeniPoJednom.Length; //Celkový počet souborů k odeslání.
-                    celkovastatistikaPrenosu.StahovanoCelkem += keStazeniPoJednom.Length;
+                    if (keStazeniPoJednomIndex == 0) celkovastatistikaPrenosu.StahovanoCelkem += keStazeniPoJednom.Length;
                     PocetSouboru = keStazeniPoJednomIndex;
                     if (keStazeniPoJednomIndex < keStazeniPoJednom.Length) //Dokud je co načítat.
                     {
@@ -559,8 +559,8 @@ namespace QuaviVel.Klient
                                 File.Move(plnaCestaSouboru, novaCesta);
                                 break;
                             }
-                            novaCesta = String.Format(Path.GetDirectoryName(cestaArchivu) + "{0}" + Path.GetFileName(cestaArchivu),
-                                                "\\(" + i + ")");
+                            novaCesta = String.Format("{0}{1}{2}", Path.GetDirectoryName(cestaArchivu),
+                                                "\\(" + i + ")", Path.GetFileName(cestaArchivu));
 
                             if (i == 99)
                             {

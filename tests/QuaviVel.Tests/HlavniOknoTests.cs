@@ -59,6 +59,10 @@ namespace QuaviVel.Tests
             string slozka = PripravVymenu("LogVytvaretLogProvozu", "true", "LogVytvaretLogPripojeni", "true");
             Okna(() =>
             {
+                // As under a debugger on Windows: a worker that touches a control fails.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
                 using (new Dialogy())
                 {
                     HlavniOkno okno = new HlavniOkno();
@@ -108,6 +112,11 @@ namespace QuaviVel.Tests
                         File.ReadAllLines(otevreno).OrderBy(radek => radek.Length));
                     okno.Close();
                 }
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
             });
         }
 
@@ -126,6 +135,9 @@ namespace QuaviVel.Tests
                     HlavniOkno okno = new HlavniOkno();
                     okno.Show();
                     Klik(okno, "btnOdeslat");
+                    // A tick while the worker sends leaves the transfer to it.
+                    Vyvolej(Pole<Timer>(okno, "tmrAutomatickyKontrolovat"), "OnTick", EventArgs.Empty);
+                    Assert.True(Pole<Button>(okno, "btnPrerusit").Enabled);
                     Klik(okno, "btnPrerusit");
                     Cekej(okno);
                     Assert.True(Pole<Button>(okno, "btnOdeslat").Enabled);

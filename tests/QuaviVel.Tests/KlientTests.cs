@@ -60,6 +60,7 @@ namespace QuaviVel.Tests
             Nastaveni(odesilatel, server.Adresa, Ucet.Odesilatel);
             Zapis(odesilatel + "/upload/1002/zprava.pdf", "nový výsledek");
             Zapis(odesilatel + "/upload/1002/poznamka.txt", "poznámka");
+            Zapis(odesilatel + "/upload/1002/LICENCE", "bez přípony");
             Proxy(server.Adresa, Ucet.Odesilatel).PosliVsechnySoubory(odesilatel + "/upload", "", false);
 
             string slozka = NovaSlozka();
@@ -73,9 +74,10 @@ namespace QuaviVel.Tests
             Assert.Equal("starší výsledek", File.ReadAllText(slozka + "/download/1001/PDF/zprava.pdf"));
             Assert.Equal("nový výsledek", File.ReadAllText(slozka + "/download/1001/PDF/zprava(1).pdf"));
             Assert.Equal("poznámka", File.ReadAllText(slozka + "/download/1001/TXT/poznamka.txt"));
+            Assert.Equal("bez přípony", File.ReadAllText(slozka + "/download/1001/LICENCE"));
 
             Assert.Equal(0, Spust(TestBin, "Klient.exe", "-c \"" + cesta + "\" -r"));
-            Assert.Equal(3, Directory.GetFiles(slozka + "/download", "*", SearchOption.AllDirectories).Length);
+            Assert.Equal(4, Directory.GetFiles(slozka + "/download", "*", SearchOption.AllDirectories).Length);
 
             string prijem = NovaSlozka();
             Nastaveni(NovaSlozka(), server.Adresa, Ucet.Odesilatel);
@@ -106,6 +108,26 @@ namespace QuaviVel.Tests
             string log = File.ReadAllText(Directory.GetFiles(slozka + "/log").Single());
             Assert.Contains("Soubor velky.bin je příliš velký", log);
             Assert.Contains("neznamy.txt nebyl odeslán", log);
+        }
+
+        [Fact]
+        public void Chybejici_slozka_logu_neprerusi_prenos()
+        {
+            Vyzvedni(server.Adresa, Ucet.Prijemce);
+            string slozka = NovaSlozka();
+            Nastaveni(slozka, server.Adresa, Ucet.Odesilatel, "LogVytvaretLogProvozu", "true", "LogVytvaretDebugLog", "true");
+            Directory.Delete(slozka + "/log");
+            Zapis(slozka + "/upload/1002/zprava.txt", "zpráva");
+            Proxy proxy = Proxy(server.Adresa, Ucet.Odesilatel);
+
+            proxy.PosliVsechnySoubory(slozka + "/upload", "", false);
+
+            // The sent file counts as sent and is removed, so the next run does not send it again.
+            Assert.Equal(1, proxy.StatistikaPrenosu.PoslanoPocetOperaci);
+            Assert.False(File.Exists(slozka + "/upload/1002/zprava.txt"));
+            // A list that cannot be fetched ends the window's download loop instead of throwing.
+            Assert.False(Proxy("http://127.0.0.1:" + VolnyPort() + "/Server.asmx", Ucet.Odesilatel)
+                .StahniDalsiSoubor(slozka + "/download", "", false, false, false));
         }
 
         [Fact]
