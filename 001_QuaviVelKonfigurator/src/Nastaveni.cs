@@ -297,8 +297,8 @@ namespace QuaviVel.Konfigurator {
         }
 
         /// <summary>
-        /// Url is not set here. It is whatever the last NacistServerNastaveni or PrepisUrlProxy
-        /// call left on the shared proxy.
+        /// Url is set from AdresaServeru here too, since a reload of the settings replaces the
+        /// shared proxy.
         /// </summary>
         public static void UlozServerNastaveni() {
             try {
@@ -307,6 +307,7 @@ namespace QuaviVel.Konfigurator {
                 header.Heslo = NastaveniAplikace.Heslo;
                 header.UserId = NastaveniAplikace.idUzivatele;
                 proxy.AuthHeaderValue = header;
+                proxy.Url = NastaveniAplikace.AdresaServeru;
                 proxy.UlozNastaveni(serverNastaveni);
             } catch( Exception ex ) {
                 throw new Exception( Properties.Resources.chybaNavazaniSpojeniSeServerem, ex );
@@ -459,8 +460,7 @@ namespace QuaviVel.Konfigurator {
         }
 
         /// <summary>
-        /// Call this after AdresaServeru changes, so that UlozServerNastaveni targets the new
-        /// address.
+        /// Call this after AdresaServeru changes, so that the shared proxy targets the new address.
         /// </summary>
         public static void PrepisUrlProxy() {
             proxy.Url = Nastaveni.NastaveniAplikace.AdresaServeru;

@@ -63,6 +63,10 @@ namespace QuaviVel.Konfigurator
             catch (Exception)
             {
             }
+            finally
+            {
+                serviceController.Dispose();
+            }
             return false;
         }
 
@@ -84,6 +88,10 @@ namespace QuaviVel.Konfigurator
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                serviceController.Dispose();
             }
             return false;
         }

@@ -194,6 +194,11 @@ namespace QuaviVel.Tests
             Assert.Equal(45, klient.VratNastaveni().DobaPoslani);
             Konfigurator.Nastaveni.NacistNastaveni(cesta);
             Assert.Equal(server.Adresa, Konfigurator.Nastaveni.NastaveniAplikace.AdresaServeru);
+
+            // After a reload the server settings still go to the configured server.
+            Konfigurator.Nastaveni.ServerNastaveni.DobaPoslani = 30;
+            Konfigurator.Nastaveni.UlozServerNastaveni();
+            Assert.Equal(30, klient.VratNastaveni().DobaPoslani);
         }
 
         [Fact]
