@@ -9,8 +9,8 @@ set -euo pipefail
 koren=$(cd "$(dirname "$0")" && pwd)
 port=${PORT:-8731}
 case "${1:-}" in
-  konfigurator) slozka=$koren/001_QuaviVelKonfigurator/src/bin/Debug/net48; program=Konfigurator.exe ;;
-  klient) slozka=$koren/002_QuaviVelKlient/src/bin/Debug/net48; program=Klient.exe ;;
+  konfigurator) slozka=$koren/QuaviVel.Konfigurator/src/bin/Debug/net48; program=Konfigurator.exe ;;
+  klient) slozka=$koren/QuaviVel.Klient/src/bin/Debug/net48; program=Klient.exe ;;
   *) echo "usage: $0 konfigurator|klient [arguments]" >&2; exit 2 ;;
 esac
 shift

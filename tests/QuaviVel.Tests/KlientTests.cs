@@ -190,7 +190,7 @@ namespace QuaviVel.Tests
         public void Aktualizace_zapise_soubory_serveru_vedle_programu()
         {
             string program = NovaSlozka();
-            foreach (string soubor in Directory.GetFiles(Path.Combine(Koren, "002_QuaviVelKlient", "src", "bin", Konfigurace, "net48")))
+            foreach (string soubor in Directory.GetFiles(Path.Combine(Koren, "QuaviVel.Klient", "src", "bin", Konfigurace, "net48")))
                 File.Copy(soubor, Path.Combine(program, Path.GetFileName(soubor)));
             // The updater reads the default settings file.
             string data = NovaSlozka();
