@@ -38,7 +38,7 @@ namespace QuaviVel.Klient
         {
             InitializeComponent();
             // This title is reused as the tray icon text and as the balloon title.
-            this.Text = "MediDat klient " + Application.ProductVersion.ToString();
+            this.Text = "MediDat klient " + Application.ProductVersion;
             Icon = Klient.Properties.Resources.MediDat_Final;
             Init();
 
@@ -77,7 +77,7 @@ namespace QuaviVel.Klient
                 btnOdeslat.Enabled = false;
                 btnStahnout.Enabled = false;
                 //Obnoví se počet odeslaných souborů
-                lblPocetOdeslanych.Text = proxy.CelkovaStatistikaPrenosu.PoslanoPocetOperaci.ToString(); ;
+                lblPocetOdeslanych.Text = proxy.CelkovaStatistikaPrenosu.PoslanoPocetOperaci.ToString();
                 progressBar1.Value = 0;
                 try
                 {
@@ -541,7 +541,7 @@ namespace QuaviVel.Klient
                     else
                     {
                         notifyIkona.BalloonTipIcon = ToolTipIcon.Warning;
-                        notifyIkona.BalloonTipText = string.Format(Resources.bubbleWarning, resultset.StahnutoPocetOperaci.ToString(), resultset.StahnutoPocetChyb.ToString().ToString(), typAkce, Environment.NewLine);
+                        notifyIkona.BalloonTipText = string.Format(Resources.bubbleWarning, resultset.StahnutoPocetOperaci.ToString(), resultset.StahnutoPocetChyb.ToString(), typAkce, Environment.NewLine);
                     }
                     break;
                 case TypBubliny.Odeslani:
@@ -555,7 +555,7 @@ namespace QuaviVel.Klient
                     else
                     {
                         notifyIkona.BalloonTipIcon = ToolTipIcon.Warning;
-                        notifyIkona.BalloonTipText = string.Format(Resources.bubbleWarning, resultset.PoslanoPocetOperaci.ToString(), resultset.PoslanoPocetChyb.ToString().ToString(), typAkce, Environment.NewLine);
+                        notifyIkona.BalloonTipText = string.Format(Resources.bubbleWarning, resultset.PoslanoPocetOperaci.ToString(), resultset.PoslanoPocetChyb.ToString(), typAkce, Environment.NewLine);
 
                     }
                     break;
@@ -567,8 +567,8 @@ namespace QuaviVel.Klient
                     notifyIkona.BalloonTipIcon = ToolTipIcon.Info;
                     // The combined bubble always uses the warning text with error counts, even
                     // when both counts are zero, and always the info icon.
-                    string stazeni = string.Format(Resources.bubbleWarning, resultset.StahnutoPocetOperaci.ToString(), resultset.StahnutoPocetChyb.ToString().ToString(), Resources.bubbleStazeno, Environment.NewLine);
-                    string odeslani = Environment.NewLine + string.Format(Resources.bubbleWarning, resultset.PoslanoPocetOperaci.ToString(), resultset.PoslanoPocetChyb.ToString().ToString(), Resources.bubbleOdeslano, Environment.NewLine);
+                    string stazeni = string.Format(Resources.bubbleWarning, resultset.StahnutoPocetOperaci.ToString(), resultset.StahnutoPocetChyb.ToString(), Resources.bubbleStazeno, Environment.NewLine);
+                    string odeslani = Environment.NewLine + string.Format(Resources.bubbleWarning, resultset.PoslanoPocetOperaci.ToString(), resultset.PoslanoPocetChyb.ToString(), Resources.bubbleOdeslano, Environment.NewLine);
                     notifyIkona.BalloonTipText = stazeni + odeslani;
                     break;
                 default:
@@ -615,7 +615,7 @@ namespace QuaviVel.Klient
         {
             //dochází k ošetření ProgressBaru, ve spojitosti s jenotlivými statistikámy a tedy jak předání informací o jednotlivých přijatých souborích tak i informace o tom které soubory jsou přijímany atd.
             progressBar1.Maximum = proxy.StatistikaPrenosu.StahovanoCelkem;
-            lblPocetPrijatych.Text = proxy.CelkovaStatistikaPrenosu.StahnutoPocetOperaci.ToString(); ;
+            lblPocetPrijatych.Text = proxy.CelkovaStatistikaPrenosu.StahnutoPocetOperaci.ToString();
             lblNazevPrijatehoSouboru.Text = proxy.JmenoSouboru;
             progressBar1.Value = proxy.StatistikaPrenosu.StahnutoPocetOperaci;
             this.Refresh();

@@ -12,7 +12,7 @@ namespace QuaviVel.Klient
         {
             get
             {
-                return String.Format("{0}{1:00}{2:00}", DateTime.Now.Year.ToString(), DateTime.Now.Date.Month, DateTime.Now.Day);
+                return String.Format("{0}{1:00}{2:00}", DateTime.Now.Year, DateTime.Now.Date.Month, DateTime.Now.Day);
             }
         }
 
@@ -181,7 +181,7 @@ namespace QuaviVel.Klient
                 {
                     string[] soubory = Directory.GetFiles(NastaveniAplikace.LogSlozkaLogu);
                     TimeSpan rozdilDnu = new TimeSpan();
-                    int pocetDnu = Convert.ToInt32(NastaveniAplikace.LogMazatPoDnech);
+                    int pocetDnu = NastaveniAplikace.LogMazatPoDnech;
 
                     foreach (string soubor in soubory)
                     {

@@ -51,7 +51,6 @@ namespace QuaviVel.Klient
         public Proxy(string login, string heslo, string uri,string UserId)
         {
             proxy = new Server.Server();
-            QuaviVel.Klient.Server.Soubor s = new QuaviVel.Klient.Server.Soubor();
             proxy.AuthHeaderValue = new Server.AuthHeader();
 
             proxy.AuthHeaderValue.Login = login;
@@ -67,7 +66,6 @@ namespace QuaviVel.Klient
         public Proxy(string login, string heslo, string uri, string proxyLogin, string proxyHeslo, int proxyPort, String ProxyAdress, string UserId)
         {
             proxy = new Server.Server();
-            QuaviVel.Klient.Server.Soubor s = new QuaviVel.Klient.Server.Soubor();
             proxy.AuthHeaderValue = new Server.AuthHeader();
 
             proxy.AuthHeaderValue.Login = login;
@@ -234,7 +232,7 @@ namespace QuaviVel.Klient
 
             if(posilanySoubor.Velikost > 5242880)
             {
-                Log.ZalogujProvoz(string.Format(Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru).ToString()));
+                Log.ZalogujProvoz(string.Format(Resources.logPrilizVelkySoubor, Path.GetFileName(plnaCestaSouboru)));
                 throw new Exception(Resources.logPrilizVelkySoubor);
             }
 
@@ -253,7 +251,7 @@ namespace QuaviVel.Klient
             }
             catch (Exception ex)
             {
-                Log.ZalogujProvoz(String.Format(Resources.logSelhaniArchivace, Path.GetFileName(plnaCestaSouboru).ToString()));
+                Log.ZalogujProvoz(String.Format(Resources.logSelhaniArchivace, Path.GetFileName(plnaCestaSouboru)));
                 Log.UlozChybu(ex);
             }
         }

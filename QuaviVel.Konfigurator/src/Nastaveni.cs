@@ -385,7 +385,7 @@ namespace QuaviVel.Konfigurator {
                     throw new Exception(ex.Message);
                 }
 			}
-			if( !File.Exists( @"" + cestaNastaveni + "\\nastaveni.xml" ) ) {
+			if( !File.Exists( cestaNastaveni + "\\nastaveni.xml" ) ) {
 				// This copy is made only when no user file exists, so an existing user file is
 				// never overwritten.
 				if( File.Exists( System.IO.Path.GetDirectoryName( Process.GetCurrentProcess().MainModule.FileName ) + "\\nastaveni.xml" ) )
