@@ -160,7 +160,7 @@ namespace QuaviVel.Klient
             KontrolaVerze();
 
             //Zkontroluje se dostupnost logů
-            kotrolaLogu();
+            kontrolaLogu();
 
             //spustí se časovač klienta
             spustitCasovac();
@@ -199,7 +199,7 @@ namespace QuaviVel.Klient
         /// <summary>
         /// Metoda sloužící pro kontrolu existence logů a únosti jejich otevření
         /// </summary>
-        void kotrolaLogu()
+        void kontrolaLogu()
         {
             // kontroluje se existezce jednotlivých logů
             if (NastaveniAplikace.LogSlozkaLogu != string.Empty)
@@ -482,7 +482,7 @@ namespace QuaviVel.Klient
             btnStahnout.Enabled = true;
             // Refreshed after each transfer, since a transfer may have created a log file that did
             // not exist at start.
-            kotrolaLogu();
+            kontrolaLogu();
 
         }
 
@@ -517,7 +517,7 @@ namespace QuaviVel.Klient
             //povolení tlačítka pro synchronizaci
             skryjPripojeni();
             btnOdeslat.Enabled = true;
-            kotrolaLogu();
+            kontrolaLogu();
         }
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace QuaviVel.Klient
             skryjPripojeni();
             btnStahnout.Enabled = true;
             btnOdeslat.Enabled = true;
-            kotrolaLogu();
+            kontrolaLogu();
             btnPrerusit.Enabled = false;
             this.Refresh();
         }
@@ -711,7 +711,7 @@ namespace QuaviVel.Klient
             // Fills the bar at the end, also when the run was cancelled or failed part way.
             progressBar1.Value = progressBar1.Maximum;
             skryjPripojeni();
-            kotrolaLogu();
+            kontrolaLogu();
             btnPrerusit.Enabled = false;
             this.Refresh();
         }

@@ -307,7 +307,7 @@ namespace QuaviVel.Klient
             uint crc = Crc32.Spocitej(soubor.Data);
             if (soubor.Crc != crc) throw new Exception(String.Format(Properties.Resources.chybaNesouhlasiCrc, soubor.Jmeno));
             JmenoSouboru = soubor.Jmeno;
-            String cestaUkdady = String.Format("{0}\\{1}{2}{3}",
+            String cestaUlozeni = String.Format("{0}\\{1}{2}{3}",
                                   adresarKam, //Umístění složek se soubory
                                   vytvaretPodslozku ? prenos.IdOdesilatel + "\\" : "", //Podsložka s Id odesilatele
                                   vytvaretSlozkuKoncovky && Path.HasExtension(soubor.Jmeno) ? Path.GetExtension(soubor.Jmeno).Remove(0, 1).ToUpper() + "\\" : "", //Podsložka s koncovkou souboru
@@ -318,12 +318,12 @@ namespace QuaviVel.Klient
             {
                 korenUlozeni += Path.DirectorySeparatorChar;
             }
-            if (!Path.GetFullPath(cestaUkdady).StartsWith(korenUlozeni, StringComparison.OrdinalIgnoreCase))
+            if (!Path.GetFullPath(cestaUlozeni).StartsWith(korenUlozeni, StringComparison.OrdinalIgnoreCase))
             {
                 throw new Exception(String.Format("Invalid file path: {0}", prenos.Soubor.Jmeno));
             }
 
-            String cesta = Path.GetDirectoryName(cestaUkdady);
+            String cesta = Path.GetDirectoryName(cestaUlozeni);
 
             if (!Directory.Exists(cesta))
             {
@@ -331,15 +331,15 @@ namespace QuaviVel.Klient
             }
 
 
-            if (!indexovatSoubory || !File.Exists(cestaUkdady))
+            if (!indexovatSoubory || !File.Exists(cestaUlozeni))
             {
-                File.WriteAllBytes(cestaUkdady, soubor.Data);
+                File.WriteAllBytes(cestaUlozeni, soubor.Data);
             }
             else
             {
                 for (int i = 1; i < 100; i++)
                 {
-                    String index = cesta + "\\" + Path.GetFileNameWithoutExtension(cestaUkdady) + "(" + i + ")" + Path.GetExtension(cestaUkdady);
+                    String index = cesta + "\\" + Path.GetFileNameWithoutExtension(cestaUlozeni) + "(" + i + ")" + Path.GetExtension(cestaUlozeni);
                     if (!File.Exists(index))
                     {
                         File.WriteAllBytes(index, soubor.Data);
@@ -369,7 +369,7 @@ namespace QuaviVel.Klient
         /// <returns>Zda ještě existuje nějaký další soubor ke stažení.</returns>
         public Boolean StahniDalsiSoubor(String adresarKam, String prijemPripony, bool vytvaretPodslozku, bool vytvaretSlozkuKoncovky, bool indexovatSoubory)
         {
-            Server.Prenos preneos; //Jeden přenos souboru
+            Server.Prenos prenos; //Jeden přenos souboru
 
             try
             {
@@ -388,18 +388,18 @@ namespace QuaviVel.Klient
                     {
 
                        
-                            preneos = keStazeniPoJednom[keStazeniPoJednomIndex++]; //Načítá další prvek.
+                            prenos = keStazeniPoJednom[keStazeniPoJednomIndex++]; //Načítá další prvek.
 
                             try
                             {
-                                StahniJedenSoubor(adresarKam, preneos, vytvaretPodslozku, vytvaretSlozkuKoncovky, indexovatSoubory);
+                                StahniJedenSoubor(adresarKam, prenos, vytvaretPodslozku, vytvaretSlozkuKoncovky, indexovatSoubory);
                                 statistikaPrenosu.StahnutoPocetOperaci += 1;
                                 celkovastatistikaPrenosu.StahnutoPocetOperaci += 1;
                                 return true;
                             }
                             catch (Exception ex)
                             {
-                                Log.ZalogujProvoz(String.Format(Resources.logSouborChybaStazeni, preneos.Soubor.Jmeno, preneos.IdOdesilatel));
+                                Log.ZalogujProvoz(String.Format(Resources.logSouborChybaStazeni, prenos.Soubor.Jmeno, prenos.IdOdesilatel));
                                 Log.UlozChybu(ex);
                                 statistikaPrenosu.StahnutoPocetChyb += 1;
                                 celkovastatistikaPrenosu.StahnutoPocetChyb += 1;
